@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using GALRIVANAdo;
 using GALRIVAN.Interface;
-using GALRIVAN.Adapter;
 
 namespace GALRIVAN.Fensatro.Entities
 {

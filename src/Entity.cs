@@ -1,7 +1,7 @@
 using System;
 using System.Data ;
 using GALRIVAN.Interface ;
-namespace GALRIVAN.Fensatro.Entities
+namespace GALRIVAN.Interface
 {
     /// <summary>
     /// Base for every record. Each subclass supplies its key, its table name and a security level

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
-using GALRIVANAdo;
 using GALRIVAN.Interface;
-using GALRIVAN.Adapter;
 
 namespace GALRIVAN.Fensatro.Entities
 {
