@@ -21,10 +21,9 @@ namespace GALRIVAN.Fensatro.Entities
         public ActionLog() : base() { }
 
         /// <summary>
-        /// This hides, not overrides, object.ToString, so calls through an object or Entity
-        /// reference skip it; it returns an empty string for a null Username.
+        /// Returns an empty string for a null Username.
         /// </summary>
-        public string ToString()
+        public override string ToString()
         {
             return Username ?? "";
         }

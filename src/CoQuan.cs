@@ -24,9 +24,9 @@ namespace GALRIVAN.Fensatro.Entities
 
 		#region ToString() Method
 		/// <summary>
-		/// Hides the inherited ToString. Gives "" for a null TenCoQuan.
+		/// Gives "" for a null TenCoQuan.
 		/// </summary>
-		public string ToString()
+		public override string ToString()
 		{
 			return TenCoQuan == null ? "" : TenCoQuan.ToString() ?? "";
 		}

@@ -48,9 +48,9 @@ namespace GALRIVAN.Fensatro.Entities
         #region hàm ToString
 
         /// <summary>
-        /// This method is not an override. A null SoDonHang gives "".
+        /// A null SoDonHang gives "".
         /// </summary>
-        public string ToString()
+        public override string ToString()
         {           
             return SoDonHang==null?"":SoDonHang;
         }

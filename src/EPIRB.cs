@@ -35,9 +35,9 @@ namespace GALRIVAN.Fensatro.Entities
 
 		#region ToString() Method
 		/// <summary>
-		/// Hides the inherited ToString. Returns Code, or "" when Code is null.
+		/// Returns Code, or "" when Code is null.
 		/// </summary>
-		public string ToString()
+		public override string ToString()
 		{
 			return Code == null ? "" : Code.ToString() ?? "";
 		}

@@ -25,9 +25,9 @@ namespace GALRIVAN.Fensatro.Entities
 
 		#region ToString() Method
 		/// <summary>
-		/// Hides the inherited ToString. Shows only the group Guid.
+		/// Shows only the group Guid.
 		/// </summary>
-		public string ToString()
+		public override string ToString()
 		{
 			return IDGroupUser.ToString();
 		}

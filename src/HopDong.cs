@@ -54,9 +54,9 @@ namespace GALRIVAN.Fensatro.Entities
         #region hàm ToString
 
         /// <summary>
-        /// This method is not an override. It shows the service-type Guid, not SoHopDong.
+        /// It shows the service-type Guid, not SoHopDong.
         /// </summary>
-        public string ToString()
+        public override string ToString()
         {           
             return IDLoaiDV.ToString();
         }

@@ -24,9 +24,9 @@ namespace GALRIVAN.Fensatro.Entities
 
 		#region ToString() Method
 		/// <summary>
-		/// Hides the inherited ToString. Returns "" when TenISP is null.
+		/// Returns "" when TenISP is null.
 		/// </summary>
-		public string ToString()
+		public override string ToString()
 		{
 			return TenISP == null ? "" : TenISP.ToString() ?? "";
 		}

@@ -34,10 +34,9 @@ namespace GALRIVAN.Fensatro.Entities
 		/// <summary>
 		/// This method convert a object into string format.
 		/// </summary>
-		public new string ToString()
+		public override string ToString()
 		{
-			// Returns the customer type id rather than the name or code; the method hides, not
-			// overrides, object.ToString.
+			// Returns the customer type id rather than the name or code.
 			return IDLoaiKH.ToString();
 		}
 		#endregion

@@ -46,10 +46,10 @@ namespace GALRIVAN.Fensatro.Entities
         #region hàm ToString
 
         /// <summary>
-        /// This method is not an override. It shows the customer Guid, which is the all-zero Guid
+        /// It shows the customer Guid, which is the all-zero Guid
         /// when unlinked.
         /// </summary>
-        public string ToString()
+        public override string ToString()
         {           
             return IDKhachHang.ToString();
         }

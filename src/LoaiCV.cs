@@ -24,9 +24,9 @@ namespace GALRIVAN.Fensatro.Entities
 
 		#region ToString() Method
 		/// <summary>
-		/// Hides the inherited ToString. A null TenLoaiCV yields "".
+		/// A null TenLoaiCV yields "".
 		/// </summary>
-		public string ToString()
+		public override string ToString()
 		{
 			return TenLoaiCV == null ? "" : TenLoaiCV.ToString() ?? "";
 		}

@@ -28,9 +28,9 @@ namespace GALRIVAN.Fensatro.Entities
 
 		#region ToString() Method
 		/// <summary>
-		/// Hides the inherited ToString. Returns "" for a null TenLoaiDV.
+		/// Returns "" for a null TenLoaiDV.
 		/// </summary>
-		public string ToString()
+		public override string ToString()
 		{
 			return TenLoaiDV == null ? "" : TenLoaiDV.ToString() ?? "";
 		}

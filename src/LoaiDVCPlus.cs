@@ -31,9 +31,9 @@ namespace GALRIVAN.Fensatro.Entities
 		/// <summary>
 		/// This method convert a object into string format.
 		/// </summary>
-		public new string ToString()
+		public override string ToString()
 		{
-		    // Returns "" for a null name; hides object.ToString rather than overriding it.
+		    // Returns "" for a null name.
 		    return TenLoaiDVCPlus ?? "";
 		}
 		#endregion

@@ -31,10 +31,9 @@ namespace GALRIVAN.Fensatro.Entities
 		/// <summary>
 		/// This method convert a object into string format.
 		/// </summary>
-		public new string ToString()
+		public override string ToString()
 		{
-		    // Returns the name, or "" when it was set to null; this hides object.ToString rather
-		    // than overriding it.
+		    // Returns the name, or "" when it was set to null.
 		    return TenLoaiDVIMN ?? "";
 		}
 		#endregion

@@ -31,9 +31,9 @@ namespace GALRIVAN.Fensatro.Entities
         #region hàm ToString
 
         /// <summary>
-        /// This method is not an override. A null name gives "".
+        /// A null name gives "".
         /// </summary>
-        public string ToString()
+        public override string ToString()
         {           
             return TenLoaiDVKhac==null?"":TenLoaiDVKhac;
         }

@@ -24,9 +24,9 @@ namespace GALRIVAN.Fensatro.Entities
 
 		#region ToString() Method
 		/// <summary>
-		/// Hides the inherited ToString. Returns "" when TenLoaiLienHe is null.
+		/// Returns "" when TenLoaiLienHe is null.
 		/// </summary>
-		public string ToString()
+		public override string ToString()
 		{
 			return TenLoaiLienHe == null ? "" : TenLoaiLienHe.ToString() ?? "";
 		}

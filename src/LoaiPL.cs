@@ -30,8 +30,8 @@ namespace GALRIVAN.Fensatro.Entities
 
 		public override string ToString()
 		{
-			// Shows the service type key, not TenLoaiPL, so several types can share one text.
-			return this.IDLoaiDV + "";
+			// A null TenLoaiPL yields "".
+			return this.TenLoaiPL + "";
 		}
 		#endregion //Public Methods
 

@@ -31,9 +31,9 @@ namespace GALRIVAN.Fensatro.Entities
 		/// <summary>
 		/// This method convert a object into string format.
 		/// </summary>
-		public new string ToString()
+		public override string ToString()
 		{
-		    // Returns the name, or "" when it is null; hides object.ToString.
+		    // Returns the name, or "" when it is null.
 		    return TenLoaiPhuongTien ?? "";
 		}
 		#endregion

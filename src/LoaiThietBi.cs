@@ -28,9 +28,9 @@ namespace GALRIVAN.Fensatro.Entities
 
 		#region ToString() Method
 		/// <summary>
-		/// Hides the inherited ToString. Returns "" for a null TenLoaiThietBi.
+		/// Returns "" for a null TenLoaiThietBi.
 		/// </summary>
-		public string ToString()
+		public override string ToString()
 		{
 			return TenLoaiThietBi == null ? "" : TenLoaiThietBi.ToString() ?? "";
 		}

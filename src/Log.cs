@@ -31,9 +31,9 @@ namespace GALRIVAN.Fensatro.Entities
 
 		#region ToString() Method
 		/// <summary>
-		/// Hides the inherited ToString. Prints the changed row's Guid, not the table or user.
+		/// Prints the changed row's Guid, not the table or user.
 		/// </summary>
-		public string ToString()
+		public override string ToString()
 		{
 			return IDRow.ToString();
 		}

@@ -29,10 +29,10 @@ namespace GALRIVAN.Fensatro.Entities
 
 		#region ToString() Method
 		/// <summary>
-		/// Hides the inherited ToString. Formats with the current culture, so an unset InDate
+		/// Formats with the current culture, so an unset InDate
 		/// prints 31 December 9999 in that culture's format.
 		/// </summary>
-		public string ToString()
+		public override string ToString()
 		{
 			return InDate.ToString();
 		}

@@ -24,10 +24,9 @@ namespace GALRIVAN.Fensatro.Entities
 
 		#region ToString() Method
 		/// <summary>
-		/// Hides the inherited ToString rather than overriding it, so a caller holding the base
-		/// type gets the inherited text. Returns "" when TenMauSac is null.
+		/// Returns "" when TenMauSac is null.
 		/// </summary>
-		public string ToString()
+		public override string ToString()
 		{
 			return TenMauSac == null ? "" : TenMauSac.ToString() ?? "";
 		}

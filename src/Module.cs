@@ -31,9 +31,9 @@ namespace GALRIVAN.Fensatro.Entities
 		/// <summary>
 		/// This method convert a object into string format.
 		/// </summary>
-		public new string ToString()
+		public override string ToString()
 		{
-		    // Returns "" when the name is null; hides object.ToString.
+		    // Returns "" when the name is null.
 		    return ModuleName ?? "";
 		}
 		#endregion

@@ -24,9 +24,9 @@ namespace GALRIVAN.Fensatro.Entities
 
 		#region ToString() Method
 		/// <summary>
-		/// Hides the inherited ToString. Gives "" when TenMucDich is null.
+		/// Gives "" when TenMucDich is null.
 		/// </summary>
-		public string ToString()
+		public override string ToString()
 		{
 			return TenMucDich == null ? "" : TenMucDich.ToString() ?? "";
 		}

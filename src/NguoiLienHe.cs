@@ -46,9 +46,9 @@ namespace GALRIVAN.Fensatro.Entities
         #region hàm ToString
 
         /// <summary>
-        /// This method is not an override. It shows the customer Guid, not HoTen.
+        /// It shows the customer Guid, not HoTen.
         /// </summary>
-        public string ToString()
+        public override string ToString()
         {           
             return IDKhachHang.ToString();
         }

@@ -32,9 +32,9 @@ namespace GALRIVAN.Fensatro.Entities
 		/// <summary>
 		/// This method convert a object into string format.
 		/// </summary>
-		public new string ToString()
+		public override string ToString()
 		{
-		    // Hides object.ToString only when called through this type; a null name yields "".
+		    // A null name yields "".
 		    return TenNhaSXEPIRB ?? "";
 		}
 		#endregion

@@ -46,9 +46,9 @@ namespace GALRIVAN.Fensatro.Entities
         #region hàm ToString
 
         /// <summary>
-        /// This method is not an override. It shows the service-type Guid, not Account.
+        /// It shows the service-type Guid, not Account.
         /// </summary>
-        public string ToString()
+        public override string ToString()
         {           
             return IDLoaiDVCPlus.ToString();
         }

@@ -43,7 +43,7 @@ namespace GALRIVAN.Fensatro.Entities
 		/// <summary>
 		/// This method convert a object into string format.
 		/// </summary>
-		public new string ToString()
+		public override string ToString()
 		{
 			// Returns the contract id, not the appendix number.
 			return IDHopDong.ToString();

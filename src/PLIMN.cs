@@ -61,10 +61,10 @@ namespace GALRIVAN.Fensatro.Entities
         #region hàm ToString
 
         /// <summary>
-        /// This method is not an override. It prints the contract Guid, which is the all-zero Guid
+        /// It prints the contract Guid, which is the all-zero Guid
         /// when unlinked.
         /// </summary>
-        public string ToString()
+        public override string ToString()
         {           
             return IDHopDong.ToString();
         }

@@ -49,10 +49,9 @@ namespace GALRIVAN.Fensatro.Entities
 		/// <summary>
 		/// This method convert a object into string format.
 		/// </summary>
-		public new string ToString()
+		public override string ToString()
 		{
-			// Returns the contract id, not the appendix number, and hides object.ToString only
-			// when called through this type.
+			// Returns the contract id, not the appendix number.
 			return IDHopDong.ToString();
 		}
 		public DataTable IMNs

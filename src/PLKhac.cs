@@ -45,9 +45,9 @@ namespace GALRIVAN.Fensatro.Entities
         #region hàm ToString
 
         /// <summary>
-        /// This method is not an override. It shows the contract Guid.
+        /// It shows the contract Guid.
         /// </summary>
-        public string ToString()
+        public override string ToString()
         {           
             return IDHopdong.ToString();
         }

@@ -28,9 +28,9 @@ namespace GALRIVAN.Fensatro.Entities
 
 		#region ToString() Method
 		/// <summary>
-		/// Hides the inherited ToString. Returns the contract Guid.
+		/// Returns the contract Guid.
 		/// </summary>
-		public string ToString()
+		public override string ToString()
 		{
 			return IDHopDong.ToString();
 		}

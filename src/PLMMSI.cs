@@ -66,10 +66,10 @@ namespace GALRIVAN.Fensatro.Entities
 
 		#region ToString() Method
 		/// <summary>
-		/// Hides the inherited ToString. Returns the contract Guid, not the MMSI or the vessel
+		/// Returns the contract Guid, not the MMSI or the vessel
 		/// name.
 		/// </summary>
-		public string ToString()
+		public override string ToString()
 		{
 			return IDHopDong.ToString();
 		}

@@ -36,7 +36,7 @@ namespace GALRIVAN.Fensatro.Entities
 		/// <summary>
 		/// This method convert a object into string format.
 		/// </summary>
-		public new string ToString()
+		public override string ToString()
 		{
 			// Returns the parent appendix id, not the subscriber number.
 			return IDPLVTDHangHai.ToString();

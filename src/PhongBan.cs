@@ -24,9 +24,9 @@ namespace GALRIVAN.Fensatro.Entities
 
 		#region ToString() Method
 		/// <summary>
-		/// Hides the inherited ToString. Gives "" for a null TenPhongBan.
+		/// Gives "" for a null TenPhongBan.
 		/// </summary>
-		public string ToString()
+		public override string ToString()
 		{
 			return TenPhongBan == null ? "" : TenPhongBan.ToString() ?? "";
 		}

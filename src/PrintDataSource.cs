@@ -39,10 +39,9 @@ namespace GALRIVAN.Fensatro.Entities
         #region hàm ToString
 
         /// <summary>
-        /// This method is not an override, so it only runs when called through this type. A null
-        /// name gives "".
+        /// A null name gives "".
         /// </summary>
-        public string ToString()
+        public override string ToString()
         {           
             return PrintDataSourceName==null?"":PrintDataSourceName;
         }

@@ -35,9 +35,9 @@ namespace GALRIVAN.Fensatro.Entities
 
 		#region ToString() Method
 		/// <summary>
-		/// Hides the inherited ToString. Shows the parent IDPrintPage, not the item name.
+		/// Shows the parent IDPrintPage, not the item name.
 		/// </summary>
-		public string ToString()
+		public override string ToString()
 		{
 			return IDPrintPage.ToString();
 		}

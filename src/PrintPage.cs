@@ -32,10 +32,10 @@ namespace GALRIVAN.Fensatro.Entities
 
 		#region ToString() Method
 		/// <summary>
-		/// Hides the inherited ToString. Prints the owning IDPrintService, and the Guid format
+		/// Prints the owning IDPrintService, and the Guid format
 		/// gives 36 characters, so "00000000-0000-0000-0000-000000000000" appears when it is unset.
 		/// </summary>
-		public string ToString()
+		public override string ToString()
 		{
 			return IDPrintService.ToString();
 		}

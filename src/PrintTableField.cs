@@ -35,7 +35,7 @@ namespace GALRIVAN.Fensatro.Entities
 		/// <summary>
 		/// This method convert a object into string format.
 		/// </summary>
-		public new string ToString()
+		public override string ToString()
 		{
 			// Returns the owning layout id, not the field name.
 			return IDPrintTable.ToString();

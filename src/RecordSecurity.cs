@@ -31,9 +31,9 @@ namespace GALRIVAN.Fensatro.Entities
 
 		#region ToString() Method
 		/// <summary>
-		/// Hides the inherited ToString. Shows the protected row's Guid.
+		/// Shows the protected row's Guid.
 		/// </summary>
-		public string ToString()
+		public override string ToString()
 		{
 			return RSIDRow.ToString();
 		}

@@ -33,10 +33,9 @@ namespace GALRIVAN.Fensatro.Entities
         #region hàm ToString
 
         /// <summary>
-        /// This method is not an override, so it only runs when called through a Site reference;
-        /// calls through object or Entity use the default ToString. A null name gives "".
+        /// A null name gives "".
         /// </summary>
-        public string ToString()
+        public override string ToString()
         {           
             return TenSite==null?"":TenSite;
         }

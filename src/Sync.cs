@@ -31,9 +31,9 @@ namespace GALRIVAN.Fensatro.Entities
 		/// <summary>
 		/// This method convert a object into string format.
 		/// </summary>
-		public new string ToString()
+		public override string ToString()
 		{
-			// Returns the site id; hides object.ToString.
+			// Returns the site id.
 			return IDSite.ToString();
 		}
 		#endregion

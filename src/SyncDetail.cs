@@ -45,9 +45,9 @@ namespace GALRIVAN.Fensatro.Entities
         #region hàm ToString
 
         /// <summary>
-        /// This method is not an override. It shows the parent sync Guid.
+        /// It shows the parent sync Guid.
         /// </summary>
-        public string ToString()
+        public override string ToString()
         {           
             return IDSync.ToString();
         }

@@ -30,9 +30,9 @@ namespace GALRIVAN.Fensatro.Entities
 
 		#region ToString() Method
 		/// <summary>
-		/// Hides the inherited ToString. Prints the IDLoaiPL Guid, not the amount.
+		/// Prints the IDLoaiPL Guid, not the amount.
 		/// </summary>
-		public string ToString()
+		public override string ToString()
 		{
 			return IDLoaiPL.ToString();
 		}

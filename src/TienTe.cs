@@ -23,9 +23,9 @@ namespace GALRIVAN.Fensatro.Entities
 
 		#region ToString() Method
 		/// <summary>
-		/// Hides the inherited ToString. A null TenTienTe yields "".
+		/// A null TenTienTe yields "".
 		/// </summary>
-		public string ToString()
+		public override string ToString()
 		{
 			return TenTienTe == null ? "" : TenTienTe.ToString() ?? "";
 		}

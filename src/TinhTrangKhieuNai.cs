@@ -31,10 +31,9 @@ namespace GALRIVAN.Fensatro.Entities
 		/// <summary>
 		/// This method convert a object into string format.
 		/// </summary>
-		public new string ToString()
+		public override string ToString()
 		{
-		    // Falls back to "" when the name is null; hides object.ToString rather than overriding
-		    // it.
+		    // Falls back to "" when the name is null.
 		    return TenTinhTrangKhieuNai ?? "";
 		}
 		#endregion

@@ -21,5 +21,11 @@ namespace GALRIVAN.Fensatro.Entities.Tests
             Guid hopDong = Guid.NewGuid();
             Assert.Equal(hopDong.ToString(), new PLIMN { IDHopDong = hopDong }.ToString());
         }
+
+        [Fact]
+        public void AnAppendixTypeShowsItsNameNotItsServiceType()
+        {
+            Assert.Equal("Phu luc ve tinh", new LoaiPL { IDLoaiDV = Guid.NewGuid(), TenLoaiPL = "Phu luc ve tinh" }.ToString());
+        }
     }
 }
