@@ -28,7 +28,7 @@ namespace GALRIVAN.Fensatro.Entities
 		/// </summary>
 		public override string ToString()
 		{
-			return TenCoQuan == null ? "" : TenCoQuan.ToString() ?? "";
+			return TenCoQuan == null ? "" : TenCoQuan;
 		}
 		#endregion
 

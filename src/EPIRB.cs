@@ -39,7 +39,7 @@ namespace GALRIVAN.Fensatro.Entities
 		/// </summary>
 		public override string ToString()
 		{
-			return Code == null ? "" : Code.ToString() ?? "";
+			return Code == null ? "" : Code;
 		}
 		#endregion
 

@@ -28,7 +28,7 @@ namespace GALRIVAN.Fensatro.Entities
 		/// </summary>
 		public override string ToString()
 		{
-			return TenISP == null ? "" : TenISP.ToString() ?? "";
+			return TenISP == null ? "" : TenISP;
 		}
 		#endregion
 

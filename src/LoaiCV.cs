@@ -28,7 +28,7 @@ namespace GALRIVAN.Fensatro.Entities
 		/// </summary>
 		public override string ToString()
 		{
-			return TenLoaiCV == null ? "" : TenLoaiCV.ToString() ?? "";
+			return TenLoaiCV == null ? "" : TenLoaiCV;
 		}
 		#endregion
 

@@ -32,7 +32,7 @@ namespace GALRIVAN.Fensatro.Entities
 		/// </summary>
 		public override string ToString()
 		{
-			return TenLoaiDV == null ? "" : TenLoaiDV.ToString() ?? "";
+			return TenLoaiDV == null ? "" : TenLoaiDV;
 		}
 		#endregion
 

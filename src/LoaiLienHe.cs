@@ -28,7 +28,7 @@ namespace GALRIVAN.Fensatro.Entities
 		/// </summary>
 		public override string ToString()
 		{
-			return TenLoaiLienHe == null ? "" : TenLoaiLienHe.ToString() ?? "";
+			return TenLoaiLienHe == null ? "" : TenLoaiLienHe;
 		}
 		#endregion
 

@@ -32,7 +32,7 @@ namespace GALRIVAN.Fensatro.Entities
 		/// </summary>
 		public override string ToString()
 		{
-			return TenLoaiThietBi == null ? "" : TenLoaiThietBi.ToString() ?? "";
+			return TenLoaiThietBi == null ? "" : TenLoaiThietBi;
 		}
 		#endregion
 

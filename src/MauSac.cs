@@ -28,7 +28,7 @@ namespace GALRIVAN.Fensatro.Entities
 		/// </summary>
 		public override string ToString()
 		{
-			return TenMauSac == null ? "" : TenMauSac.ToString() ?? "";
+			return TenMauSac == null ? "" : TenMauSac;
 		}
 		#endregion
 

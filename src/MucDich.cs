@@ -28,7 +28,7 @@ namespace GALRIVAN.Fensatro.Entities
 		/// </summary>
 		public override string ToString()
 		{
-			return TenMucDich == null ? "" : TenMucDich.ToString() ?? "";
+			return TenMucDich == null ? "" : TenMucDich;
 		}
 		#endregion
 

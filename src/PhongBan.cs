@@ -28,7 +28,7 @@ namespace GALRIVAN.Fensatro.Entities
 		/// </summary>
 		public override string ToString()
 		{
-			return TenPhongBan == null ? "" : TenPhongBan.ToString() ?? "";
+			return TenPhongBan == null ? "" : TenPhongBan;
 		}
 		#endregion
 

@@ -27,7 +27,7 @@ namespace GALRIVAN.Fensatro.Entities
 		/// </summary>
 		public override string ToString()
 		{
-			return TenTienTe == null ? "" : TenTienTe.ToString() ?? "";
+			return TenTienTe == null ? "" : TenTienTe;
 		}
 		#endregion
 
